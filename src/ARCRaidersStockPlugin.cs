@@ -6,8 +6,11 @@ using OtherLoader;
 using HarmonyLib;
 namespace obtevik.ARCRaidersStock
 {
+    [BepInPlugin("obtevik.ARCRaidersStock", "ARCRaidersStock", "1.0.0")]
     public partial class ARCRaidersStockPlugin : BaseUnityPlugin
     {
+        private static readonly string BasePath;
+        internal static new BepInEx.Logging.ManualLogSource Logger;
         private void Awake()
         {
             Logger = base.Logger;
