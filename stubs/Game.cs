@@ -1,9 +1,7 @@
 // Stand-ins for the game, BepInEx, HarmonyX and OtherLoader.
 using System.Reflection;
 using HarmonyLib;
-
 typeof(obtevik.ARCRaidersStock.ARCRaidersStockPlugin).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new obtevik.ARCRaidersStock.ARCRaidersStockPlugin(), null);
-
 static class HarmonyX
 {
     extension(Harmony)
